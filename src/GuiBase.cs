@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class GuiBase
+{
+    public static Camera GuiCamera;
+}
