@@ -1,4 +1,4 @@
-// Plays the engine's part: builds the scene, then calls LateUpdate each frame.
+// Plays the engine's part.
 using System.Numerics;
 using UnityEngine;
 
@@ -6,10 +6,12 @@ Camera.main = new GameObject().AddComponent<Camera>();
 Camera.main.transform.position = new Vector3(0, 0, -10);
 GuiBase.GuiCamera = new GameObject().AddComponent<Camera>();
 GuiBase.GuiCamera.transform.position = new Vector3(100, 50, 0);
-GameObject enemy = new GameObject();
+var enemy = new GameObject();
 enemy.transform.position = new Vector3(1, 2, 3);
-FollowWorldTarget healthBar = new GameObject().AddComponent<FollowWorldTarget>();
+var healthBar = new GameObject().AddComponent<FollowWorldTarget>();
 healthBar.target = enemy.transform;
+var sprite = new GameObject();
+healthBar.gameObject.children.Add(sprite);
 
 Frame("edit");
 enemy.SetActive(false);
@@ -25,5 +27,5 @@ Frame("closed");
 void Frame(string name)
 {
     healthBar.SendMessage("LateUpdate");
-    System.Console.WriteLine(name + ": " + (healthBar.gameObject.activeInHierarchy ? healthBar.transform.position.ToString() : "hidden"));
+    System.Console.WriteLine(name + ": " + (healthBar.gameObject.activeInHierarchy && sprite.activeInHierarchy ? healthBar.transform.position.ToString() : "hidden"));
 }

@@ -20,7 +20,7 @@ public class FollowWorldTarget : MonoBehaviour
             {
                 if (hidden)
                 {
-                    NGUITools.SetActiveSelf(gameObject, true); 
+                    NGUITools.SetActiveChildren(gameObject, true); 
                     hidden = false;
                 }
 
@@ -34,12 +34,12 @@ public class FollowWorldTarget : MonoBehaviour
                 // logged.
                 if (Application.isPlaying)
                 {
-                    // The hidden flag makes SetActiveSelf run only when the visibility actually
+                    // The hidden flag makes SetActiveChildren run only when the visibility actually
                     // changes.
                     if (!hidden)
                     {                        
                         hidden = true;
-                        NGUITools.SetActiveSelf(gameObject, false);
+                        NGUITools.SetActiveChildren(gameObject, false);
                     }
                 }
                 else

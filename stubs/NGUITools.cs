@@ -5,5 +5,5 @@ public static class NGUITools
 {
     public static void SetActive(GameObject go, bool state) => go.SetActive(state);
 
-    public static void SetActiveSelf(GameObject go, bool state) => go.SetActive(state);
+    public static void SetActiveChildren(GameObject go, bool state) => go.children.ForEach(child => child.SetActive(state));
 }

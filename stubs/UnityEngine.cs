@@ -14,7 +14,7 @@ public class Component
     public Transform transform => gameObject.transform;
 
     public void SendMessage(string methodName) =>
-        GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+        (gameObject.activeInHierarchy ? GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic) : null)?.Invoke(this, null);
 }
 
 public class Transform : Component
@@ -30,6 +30,7 @@ public class GameObject
 {
     public Transform transform;
     public bool activeInHierarchy = true;
+    public System.Collections.Generic.List<GameObject> children = new();
 
     public GameObject() => transform = new Transform { gameObject = this };
 
